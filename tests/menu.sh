@@ -1,0 +1,8 @@
+set -e
+s=$(dotnet run -- START GAME)
+m=$(dotnet run -- MORE)
+echo "$s" | grep -x 'Button MORE'
+echo "$s" | grep -x 'LoadLevel Demo'
+echo "$m" | grep -x 'OpenURL https://play.google.com/store/apps/developer?id=Example+Studio'
+echo "$s
+$m" | grep -xc PlayClipAtPoint | grep -x 2
