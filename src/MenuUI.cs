@@ -18,10 +18,11 @@ public class MenuUI : MonoBehaviour
 		// Repeated on every GUI event, keeping the cursor free while the menu shows.
 		Screen.lockCursor = false;
 		
-		if (skin)
+		if (skin) {
 		GUI.skin = skin;
 		skin.label.fontSize = 25;
 		skin.label.alignment = TextAnchor.MiddleCenter;
+		}
 		if (GUI.Button(new Rect (Screen.width/2-150,Screen.height/2+100,300,40),"START GAME")) {
 			AudioSource.PlayClipAtPoint(menuSound,Vector3.zero);
 			Application.LoadLevel("Demo");
@@ -32,6 +33,7 @@ public class MenuUI : MonoBehaviour
 		}
 		GUI.DrawTexture(new Rect(Screen.width/2-462,Screen.height/2-200,924,250),logoGame);
 		// Caption uses size 14; it returns to 25 on the next OnGUI call, before the buttons draw.
+		if (skin)
 		skin.label.fontSize = 14;
 		GUI.Label(new Rect(Screen.width/2-250,Screen.height-55,500,50), "");
 	}

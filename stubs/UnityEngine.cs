@@ -2,7 +2,7 @@
 using System;
 using UnityEngine;
 
-var menu = new MenuUI { skin = new GUISkin (), logoGame = new Texture2D (), menuSound = new AudioClip () };
+var menu = new MenuUI { skin = Environment.GetEnvironmentVariable ("NO_SKIN") is null ? new () : null, logoGame = new Texture2D (), menuSound = new AudioClip () };
 menu.Start ();
 GUI.pressed = string.Join (" ", args);
 menu.OnGUI ();
@@ -14,7 +14,7 @@ namespace UnityEngine
 	public class AudioClip {}
 	public enum TextAnchor { MiddleCenter }
 	public struct Vector3 { public static Vector3 zero; }
-	public struct Rect { public Rect (float x, float y, float width, float height) {} }
+	public record struct Rect (float x, float y, float width, float height);
 
 	public class GUISkin
 	{

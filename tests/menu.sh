@@ -1,6 +1,6 @@
 set -e
 s=$(dotnet run -- START GAME)
-m=$(dotnet run -- MORE)
+m=$(NO_SKIN=1 dotnet run -- MORE)
 echo "$s" | grep -x 'Button MORE'
 echo "$s" | grep -x 'LoadLevel Demo'
 echo "$m" | grep -x 'OpenURL https://play.google.com/store/apps/developer?id=Example+Studio'
